@@ -1,0 +1,39 @@
+namespace TT_1000
+{
+    using System.Collections.Generic;
+    using System.Drawing.Printing;
+    using System.Globalization;
+    using System.IO.Ports;
+    using System.Management;
+    using USBClassLibrary;
+
+    /// <summary>
+    /// Reports whether a USB device with the given vendor and product IDs is connected.
+    /// </summary>
+    public class PrinterDetect
+    {
+        private List<USBClass.DeviceProperties> ListOfUSBDeviceProperties;
+        private string _VID;
+        private string _PID;
+
+        public PrinterDetect(string vid, string pid)
+        {
+            this.ListOfUSBDeviceProperties = new List<USBClass.DeviceProperties>();
+            this._VID = vid;
+            this._PID = pid;
+        }
+
+        public bool USBTryMyDeviceConnection()
+        {
+            List<USBClass.DeviceProperties> deviceProperties = new List<USBClass.DeviceProperties>();
+            // IDs are parsed as bare hex, so "2D84" becomes 11652; a "0x" prefix, an empty string
+            // or null throws rather than returning false.
+            bool flag = USBClass.GetUSBDevice(uint.Parse(this._VID, NumberStyles.AllowHexSpecifier), uint.Parse(this._PID, NumberStyles.AllowHexSpecifier), ref deviceProperties, true, new uint?());
+            if (flag)
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+}
