@@ -19,6 +19,8 @@ namespace TT_1000.Tests
             {
                 Assert.True(new PrinterDetect("2D84", "4E7B").USBTryMyDeviceConnection());
                 Assert.False(new PrinterDetect("0471", "0055").USBTryMyDeviceConnection());
+                Assert.False(new PrinterDetect("0x2D84", "4E7B").USBTryMyDeviceConnection());
+                Assert.False(new PrinterDetect("2D84", "").USBTryMyDeviceConnection());
             }
             finally
             {
