@@ -28,12 +28,7 @@ namespace TT_1000
             List<USBClass.DeviceProperties> deviceProperties = new List<USBClass.DeviceProperties>();
             // IDs are parsed as bare hex, so "2D84" becomes 11652; a "0x" prefix, an empty string
             // or null gives false.
-            bool flag = uint.TryParse(this._VID, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out uint vid) && uint.TryParse(this._PID, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out uint pid) && USBClass.GetUSBDevice(vid, pid, ref deviceProperties, true, new uint?());
-            if (flag)
-            {
-                return true;
-            }
-            return false;
+            return uint.TryParse(this._VID, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out uint vid) && uint.TryParse(this._PID, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out uint pid) && USBClass.GetUSBDevice(vid, pid, ref deviceProperties, true, null);
         }
     }
 }
